@@ -356,13 +356,13 @@ namespace OAT2
         {
             if (e.Item.Checked)
             {
-                e.Item.BackColor = Color.FromKnownColor(KnownColor.Highlight);
-                e.Item.ForeColor = Color.FromKnownColor(KnownColor.Window);
+                if (e.Item.BackColor != Color.FromKnownColor(KnownColor.Highlight)) e.Item.BackColor = Color.FromKnownColor(KnownColor.Highlight);
+                if (e.Item.ForeColor != Color.FromKnownColor(KnownColor.Window)) e.Item.ForeColor = Color.FromKnownColor(KnownColor.Window);
             }
             else
             {
-                e.Item.BackColor = Color.FromKnownColor(KnownColor.Window);
-                e.Item.ForeColor = Color.FromKnownColor(KnownColor.WindowText);
+                if (e.Item.BackColor != Color.FromKnownColor(KnownColor.Window)) e.Item.BackColor = Color.FromKnownColor(KnownColor.Window);
+                if (e.Item.ForeColor != Color.FromKnownColor(KnownColor.WindowText)) e.Item.ForeColor = Color.FromKnownColor(KnownColor.WindowText);
             }
 
             e.DrawBackground();
