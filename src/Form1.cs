@@ -149,19 +149,18 @@ namespace OAT2
                         }
                     }
 
+                    // Zero is always offered, in the first slot. It runs before the correct-count
+                    // step, so that step can never be undone by it.
+                    if (Array.IndexOf(randomNumber, 0) == -1)
+                    {
+                        randomNumber[0] = 0;
+                    }
+
                     // The correct count must be one of the choices. If it is missing it replaces
                     // the last slot, and the sort afterwards puts it back in order.
                     if (Array.IndexOf(randomNumber, _lowToneBeepCounter) == -1)
                     {
                         randomNumber[9] = _lowToneBeepCounter;
-                    }
-
-                    // Zero is always offered, in the first slot. It runs after the correct-count
-                    // step, so it can only overwrite slot 0, never the slot just forced to hold
-                    // the answer.
-                    if (Array.IndexOf(randomNumber, 0) == -1)
-                    {
-                        randomNumber[0] = 0;
                     }
 
                     Array.Sort(randomNumber);
@@ -452,7 +451,7 @@ namespace OAT2
             // 60000 ms.
             _minimumBeepInterval = (int)(((double)Settings.Default.TimeForTest / 15) * deltaMinimum * 1000);
 
-            if (Settings.Default.TestMode == 2000)
+            if (Settings.Default.TestMode == 2)
             {
                 _minimumBeepInterval = (int)(((double)Settings.Default.TimeForTest / 15) * deltaMinimumSoundTest * 1000);
             }
@@ -472,7 +471,7 @@ namespace OAT2
 
             if (Settings.Default.TestMode == 2)
             {
-                _maximumBeepInterval = (int)(((double)Settings.Default.TimeForTest / 15) * deltaMaximumSoundTest);
+                _maximumBeepInterval = (int)(((double)Settings.Default.TimeForTest / 15) * deltaMaximumSoundTest * 1000);
             }
 
             // The random interval is drawn with Next(min, max + 1), so the maximum must exceed the
