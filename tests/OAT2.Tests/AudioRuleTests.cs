@@ -8,23 +8,6 @@ namespace OAT2.Tests
 {
     public class AudioRuleTests : FormDriver
     {
-        private object Field(string name)
-        {
-            return typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
-        }
-
-        private void SetField(string name, object value)
-        {
-            typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(Form, value);
-        }
-
-        private void StartTest(string modeButton)
-        {
-            Find<RadioButton>(modeButton).Checked = true;
-            Click("StartTestbutton");
-            WaitForPage("TestPage");
-        }
-
         [Theory]
         [InlineData("DirectorySearchWithAudioradioButton", 20000, 60000)]
         [InlineData("AudioradioButton", 12000, 32000)]

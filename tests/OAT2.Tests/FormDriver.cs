@@ -1,6 +1,9 @@
 using System;
 using System.Configuration;
 using System.Diagnostics;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -18,16 +21,15 @@ namespace OAT2.Tests
 
         protected FormDriver()
         {
-            ResetSettings();
+            Settings.Reset();
             Form = new Form1();
             Form.Show();
             Pump(200);
         }
 
-        protected static void ResetSettings()
+        protected static ApplicationSettingsBase Settings
         {
-            var settings = (ApplicationSettingsBase)typeof(Form1).Assembly.GetType("OAT2.Properties.Settings").GetProperty("Default").GetValue(null);
-            settings.Reset();
+            get { return (ApplicationSettingsBase)typeof(Form1).Assembly.GetType("OAT2.Properties.Settings").GetProperty("Default").GetValue(null); }
         }
 
         protected T Find<T>(string name) where T : Control
@@ -45,6 +47,26 @@ namespace OAT2.Tests
             Find<Button>(name).PerformClick();
         }
 
+        /// <summary>
+        /// A private value of Form1 that no control shows.
+        /// </summary>
+        protected object Field(string name)
+        {
+            return typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+        }
+
+        protected void SetField(string name, object value)
+        {
+            typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(Form, value);
+        }
+
+        protected void StartTest(string modeButton)
+        {
+            Find<RadioButton>(modeButton).Checked = true;
+            Click("StartTestbutton");
+            WaitForPage("TestPage");
+        }
+
         protected void Pump(int milliseconds)
         {
             Stopwatch clock = Stopwatch.StartNew();
@@ -53,6 +75,18 @@ namespace OAT2.Tests
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(10);
             }
+        }
+
+        /// <summary>
+        /// Sets values on the settings page as a user does: the page's bindings save them.
+        /// </summary>
+        protected void ChangeSettings(Action change)
+        {
+            Click("BigSettingbutton");
+            WaitForPage("SettingPage");
+            change();
+            Click("BackToMainPage2button");
+            WaitForPage("MainPage");
         }
 
         protected void WaitForPage(string pageName, int timeoutSeconds = 30)
@@ -64,6 +98,33 @@ namespace OAT2.Tests
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(10);
             }
+        }
+
+        protected static Color ColourOf(PictureBox pictureBox)
+        {
+            return ((Bitmap)pictureBox.Image).GetPixel(1, 1);
+        }
+
+        /// <summary>
+        /// Clicks a button that may open a modal box, answers the box with the named button and
+        /// returns the box's caption; returns null when no box opened.
+        /// </summary>
+        protected string ClickAndAnswer(string name, string answer)
+        {
+            string message = null;
+            Timer answerer = new Timer { Interval = 100 };
+            answerer.Tick += (sender, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != Form).ToList())
+                {
+                    message = box.Text;
+                    box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == answer).PerformClick();
+                }
+            };
+            answerer.Start();
+            Click(name);
+            answerer.Dispose();
+            return message;
         }
 
         public void Dispose()
