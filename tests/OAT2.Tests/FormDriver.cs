@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -62,6 +63,10 @@ namespace OAT2.Tests
 
         protected void StartTest(string modeButton)
         {
+            // The program's beeps post their end through the context of the window's thread.
+            // Under xunit's own context the test would wait, after its last pump, for a post that
+            // no one runs any more.
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             Find<RadioButton>(modeButton).Checked = true;
             Click("StartTestbutton");
             WaitForPage("TestPage");
@@ -73,7 +78,7 @@ namespace OAT2.Tests
             while (clock.ElapsedMilliseconds < milliseconds)
             {
                 Application.DoEvents();
-                System.Threading.Thread.Sleep(10);
+                Thread.Sleep(10);
             }
         }
 
@@ -96,7 +101,7 @@ namespace OAT2.Tests
             {
                 Assert.True(clock.Elapsed.TotalSeconds < timeoutSeconds, "still on " + Page.Name + ", waiting for " + pageName);
                 Application.DoEvents();
-                System.Threading.Thread.Sleep(10);
+                Thread.Sleep(10);
             }
         }
 
@@ -112,7 +117,7 @@ namespace OAT2.Tests
         protected string ClickAndAnswer(string name, string answer)
         {
             string message = null;
-            Timer answerer = new Timer { Interval = 100 };
+            System.Windows.Forms.Timer answerer = new System.Windows.Forms.Timer { Interval = 100 };
             answerer.Tick += (sender, e) =>
             {
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != Form).ToList())

@@ -109,12 +109,10 @@ namespace OAT2.Tests
         [Fact]
         public void DirectorySearchTestRunsToAPassedResult()
         {
-            Find<RadioButton>("DirectorySearchTextradioButton").Checked = true;
             Find<CheckBox>("SetFiveSecondToEndTestcheckBox").Checked = true;
             Find<CheckBox>("MarkAllCorrectAnswerscheckBox").Checked = true;
 
-            Click("StartTestbutton");
-            WaitForPage("TestPage");
+            StartTest("DirectorySearchTextradioButton");
             Assert.StartsWith("Select all of the ", Find<Label>("TestGoallabel").Text);
             Assert.Equal(1000, Find<ListView>("TestItems").Items.Count);
             Assert.Equal(4, Find<FlowLayoutPanel>("Legend").Controls.Count);
@@ -133,11 +131,10 @@ namespace OAT2.Tests
                 Find<TrackBar>("LowToneProbability_trackBar").Value = 99;
                 Find<NumericUpDown>("TimeForTestnumericUpDown").Value = 10;
             });
-            Find<RadioButton>("DirectorySearchWithAudioradioButton").Checked = true;
             Find<CheckBox>("SetFiveSecondToEndTestcheckBox").Checked = true;
             Find<CheckBox>("MarkAllCorrectAnswerscheckBox").Checked = true;
 
-            Click("StartTestbutton");
+            StartTest("DirectorySearchWithAudioradioButton");
             WaitForPage("SoundQuestionPage");
             Assert.Equal(10, Find<FlowLayoutPanel>("LowToneSoundsPlayedPanel").Controls.Count);
 
@@ -154,12 +151,10 @@ namespace OAT2.Tests
         public void AudioTestShowsOnlyTheSoundAndScoresTheCounts()
         {
             ChangeSettings(() => Find<NumericUpDown>("TimeForTestnumericUpDown").Value = 10);
-            Find<RadioButton>("AudioradioButton").Checked = true;
             Find<CheckBox>("SetFiveSecondToEndTestcheckBox").Checked = true;
             Find<CheckBox>("SetPlayLowSoundToFivecheckBox").Checked = true;
 
-            Click("StartTestbutton");
-            WaitForPage("TestPage");
+            StartTest("AudioradioButton");
             foreach (Control control in Find<TabPage>("TestPage").Controls)
             {
                 bool shown = new[] { "TestCountDownlabel", "TestGoallabel", "SoundImagepictureBox", "SoundVolumeProgressBar", "CancelTestbutton" }.Contains(control.Name);
@@ -182,8 +177,7 @@ namespace OAT2.Tests
         [Fact]
         public void CancelAsksThenGoesOnOrReturnsToTheMainPage()
         {
-            Click("StartTestbutton");
-            WaitForPage("TestPage");
+            StartTest("DirectorySearchTextradioButton");
             Pump(1500);
             Func<int> secondsLeft = () => (int)TimeSpan.ParseExact(Find<Label>("TestCountDownlabel").Text, @"mm\:ss", null).TotalSeconds;
             int before = secondsLeft();
