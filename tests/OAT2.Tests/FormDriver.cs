@@ -100,8 +100,7 @@ namespace OAT2.Tests
             while (Page.Name != pageName)
             {
                 Assert.True(clock.Elapsed.TotalSeconds < timeoutSeconds, "still on " + Page.Name + ", waiting for " + pageName);
-                Application.DoEvents();
-                Thread.Sleep(10);
+                Pump(10);
             }
         }
 
