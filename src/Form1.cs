@@ -404,12 +404,18 @@ namespace OAT2
             int counter = 0;
             Parallel.For(0, (int)Settings.Default.ItemsInTest, (i) =>
             {
-                // Numbers are six digits, from 100000 to 899999.
-                TestItem item = new TestItem(_areasStore.GetRandomArea(), _rnd.Next(100000, 900000), _categoriesStore.GetRandomCategory());
+                int number;
+                // The loop runs on several threads, and Random is not safe across threads.
+                lock (_rnd)
+                {
+                    // Numbers are six digits, from 100000 to 899999.
+                    number = _rnd.Next(100000, 900000);
+                }
+                TestItem item = new TestItem(_areasStore.GetRandomArea(), number, _categoriesStore.GetRandomCategory());
                 _testViewItems[i] = new ListViewItem(item.FullNumber);
                 _testViewItems[i].Tag = item;
 
-                counter++;
+                Interlocked.Increment(ref counter);
                 TestGeneratebackgroundWorker.ReportProgress((int)((double)counter / (double)Settings.Default.ItemsInTest * 100));
             });
         }
@@ -714,8 +720,9 @@ namespace OAT2
                 WaveOut waveOut = new WaveOut();
                 WaveStream ws = new WaveFileReader(str);
                 // Each default beep uses its own WaveOut. The playback-stopped event resets the
-                // speaker image when the sound ends.
+                // speaker image when the sound ends, and releases the player and its reader.
                 waveOut.PlaybackStopped += Waveout_PlaybackStopped;
+                waveOut.PlaybackStopped += (s, args) => { waveOut.Dispose(); ws.Dispose(); str.Dispose(); };
                 waveOut.Init(ws);
                 waveOut.Play();
             }
@@ -810,11 +817,13 @@ namespace OAT2
         {
             if (IsWinVistaOrHigher())
             {
-                MMDeviceEnumerator MMDE = new MMDeviceEnumerator();
-                MMDevice device = MMDE.GetDefaultAudioEndpoint(DataFlow.Render, Role.Multimedia);
-                // The peak meter reports 0..1. It is scaled to 0..100 for the progress bar.
-                float masterPeak = device.AudioMeterInformation.MasterPeakValue * 100;
-                SoundVolumeProgressBar.Value = (int)masterPeak;
+                using (MMDeviceEnumerator MMDE = new MMDeviceEnumerator())
+                using (MMDevice device = MMDE.GetDefaultAudioEndpoint(DataFlow.Render, Role.Multimedia))
+                {
+                    // The peak meter reports 0..1. It is scaled to 0..100 for the progress bar.
+                    float masterPeak = device.AudioMeterInformation.MasterPeakValue * 100;
+                    SoundVolumeProgressBar.Value = (int)masterPeak;
+                }
             }
         }
 
@@ -890,7 +899,9 @@ namespace OAT2
             _waveOut.Init(sineWaveProvider);
             // This one-shot timer stops and disposes the player after the given number of
             // milliseconds. It passes the WaveOut as its state, so each tone stops its own player.
-            _waveOutTimer = new System.Threading.Timer(WaveOutCancelTimer, _waveOut, duration, Timeout.Infinite);
+            // Its callback holds the timer, so a replaced timer still fires, and then releases it.
+            System.Threading.Timer timer = null;
+            _waveOutTimer = timer = new System.Threading.Timer(state => { WaveOutCancelTimer(state); timer.Dispose(); }, _waveOut, duration, Timeout.Infinite);
 
             SoundImagepictureBox.Image = Properties.Resources.sound_play;
 
