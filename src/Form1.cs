@@ -264,8 +264,7 @@ namespace OAT2
             // gets a full period.
             Adstimer.Enabled = true;
 
-            Image image = (Image)Properties.Resources.ResourceManager.GetObject(String.Format("ads{0}", adsNumber));
-            AdspictureBox.Image = image;
+            AdspictureBox.Image = (Image)Properties.Resources.ResourceManager.GetObject(String.Format("ads{0}", adsNumber));
         }
 
         private void NextAdsbutton_Click(object sender, EventArgs e)
@@ -416,7 +415,7 @@ namespace OAT2
                 _testViewItems[i].Tag = item;
 
                 Interlocked.Increment(ref counter);
-                TestGeneratebackgroundWorker.ReportProgress((int)((double)counter / (double)Settings.Default.ItemsInTest * 100));
+                TestGeneratebackgroundWorker.ReportProgress((int)(counter / (double)Settings.Default.ItemsInTest * 100));
             });
         }
 
@@ -471,7 +470,7 @@ namespace OAT2
 
             // For example, 600 s with a 20000 ms minimum gives (600/20000 + 1) * 1000 = 1030. This
             // value caps the range of answer choices at the end of the test.
-            _maximumNumbersOfPlayedSounds = (int)((((double)Settings.Default.TimeForTest / ((double)_minimumBeepInterval)) + 1) * 1000);
+            _maximumNumbersOfPlayedSounds = (int)((((double)Settings.Default.TimeForTest / _minimumBeepInterval) + 1) * 1000);
 
             _maximumBeepInterval = (int)(((double)Settings.Default.TimeForTest / 15) * deltaMaximum * 1000);
 
@@ -625,7 +624,7 @@ namespace OAT2
 
                 if (_howManySoundsYouHear < _lowToneBeepCounter)
                 {
-                    result = ((double)_howManySoundsYouHear) / ((double)_lowToneBeepCounter) * 100;
+                    result = (double)_howManySoundsYouHear / _lowToneBeepCounter * 100;
                 }
 
                 if (_howManySoundsYouHear == _lowToneBeepCounter)
@@ -635,7 +634,7 @@ namespace OAT2
 
                 if (_howManySoundsYouHear > _lowToneBeepCounter)
                 {
-                    result = ((double)_lowToneBeepCounter) / ((double)_howManySoundsYouHear) * 100;
+                    result = (double)_lowToneBeepCounter / _howManySoundsYouHear * 100;
                 }
             }
 
